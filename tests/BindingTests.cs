@@ -36,5 +36,24 @@ namespace HMS.Support.Push.Tests {
 			Assert.Equal ("wrapped", new PushException ("wrapped", cause).Message);
 			Assert.Equal ("com.huawei.hms.support.api.push.PushException: set tags failed", new PushException (cause).Message);
 		}
+
+		[Fact]
+		public void JavaObjectsOfThePackageComeBackAsTheirBindings ()
+		{
+			foreach (var created in new IJavaObject [] { new HuaweiPush (), new HuaweiPushApiImp (), new PushException (), new PushReceiver (), new PushReceiver.Event () }) {
+				var peer = Java.Lang.Object.GetObject<IJavaObject> (created.Handle, JniHandleOwnership.DoNotTransfer);
+				Assert.IsType (created.GetType (), peer);
+				Assert.NotSame (created, peer);
+			}
+		}
+
+		[Fact]
+		public void PushApiInvokerRefusesAnotherJavaType ()
+		{
+			var text = JNIEnv.NewString ("not a push API");
+			var e = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IHuaweiPushApi> (text, JniHandleOwnership.TransferLocalRef));
+			Assert.Contains ("'java/lang/String'", e.Message);
+			Assert.Contains ("'com.huawei.hms.support.api.push.HuaweiPushApi'", e.Message);
+		}
 	}
 }

@@ -381,4 +381,81 @@ namespace HMS.Support.Push {
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
 		}
 	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushReceiver']"
+	[global::Android.Runtime.Register ("com/huawei/hms/support/api/push/PushReceiver", DoNotGenerateAcw=true)]
+	public partial class PushReceiver : global::Java.Lang.Object {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushReceiver.Event']"
+		[global::Android.Runtime.Register ("com/huawei/hms/support/api/push/PushReceiver$Event", DoNotGenerateAcw=true)]
+		public partial class Event : global::Java.Lang.Object {
+			internal static IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected Event (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/hms/support/api/push/PushReceiver$Event", typeof (Event));
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushReceiver.Event']/constructor[@name='PushReceiver.Event' and count(parameter)=0]"
+			[Register (".ctor", "()V", "")]
+			public unsafe Event () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+		}
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PushReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/hms/support/api/push/PushReceiver", typeof (PushReceiver));
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushReceiver']/constructor[@name='PushReceiver' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe PushReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
 }
