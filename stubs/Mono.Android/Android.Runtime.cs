@@ -91,7 +91,8 @@ namespace Android.Runtime {
 		static extern int sigaction (int signal, byte* action, byte* old);
 
 		// The JVM's SIGSEGV handler passes on what it doesn't own, such as a null reference in .NET
-		// code, to .NET's, which must run on the alternate signal stack as .NET set it up to.
+		// code, to .NET's, which must run on the alternate signal stack as .NET installed it, or the
+		// process dies. glibc's 64-bit struct sigaction: handler, a 128-byte mask, then the flags.
 		static void HandleSegvOnAltStack ()
 		{
 			const int SIGSEGV = 11, SA_ONSTACK = 0x08000000, FlagsOffset = 136;
