@@ -85,14 +85,14 @@ namespace Java.Interop {
 	}
 
 	public static class TypeManager {
-		static readonly Dictionary<string, List<Converter<string, Type>>> packages = new ();
+		static readonly Dictionary<string, List<Converter<string, Type>>> packageLookups = new ();
 
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			lock (TypeManager.packages)
+			lock (packageLookups)
 				for (int i = 0; i < packages.Length; i++) {
-					if (!TypeManager.packages.TryGetValue (packages [i], out var list))
-						TypeManager.packages.Add (packages [i], list = new ());
+					if (!packageLookups.TryGetValue (packages [i], out var list))
+						packageLookups.Add (packages [i], list = new ());
 					list.Add (lookups [i]);
 				}
 		}
@@ -109,8 +109,8 @@ namespace Java.Interop {
 		static Type? Lookup (string javaType)
 		{
 			int slash = javaType.LastIndexOf ('/');
-			lock (packages)
-				if (packages.TryGetValue (slash < 0 ? "" : javaType [..slash], out var lookups))
+			lock (packageLookups)
+				if (packageLookups.TryGetValue (slash < 0 ? "" : javaType [..slash], out var lookups))
 					foreach (var lookup in lookups)
 						if (lookup (javaType) is Type type)
 							return type;
