@@ -119,20 +119,18 @@ namespace Java.Interop {
 
 		internal static Type GetJavaToManagedType (IntPtr handle, Type target)
 		{
-			Type? found = null;
 			var jclass = JNIEnv.GetObjectClass (handle);
-			while (found == null && jclass != IntPtr.Zero) {
+			while (jclass != IntPtr.Zero) {
 				var type = Lookup (JNIEnv.GetClassName (jclass));
-				if (type != null && target.IsAssignableFrom (type))
-					found = type;
+				if (type != null && target.IsAssignableFrom (type)) {
+					JNIEnv.DeleteLocalRef (jclass);
+					return type;
+				}
 				var super = JNIEnv.GetSuperclass (jclass);
 				JNIEnv.DeleteLocalRef (jclass);
 				jclass = super;
 			}
-			JNIEnv.DeleteLocalRef (jclass);
-			if (found != null || !target.IsInterface)
-				return found ?? target;
-			return target.Assembly.GetType (target.GetCustomAttribute<RegisterAttribute> ()!.Connector!, true)!;
+			return target.IsInterface ? target.Assembly.GetType (target.GetCustomAttribute<RegisterAttribute> ()!.Connector!, true)! : target;
 		}
 	}
 }
