@@ -128,63 +128,63 @@ namespace HMS.Support.Push {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='AGREE_PUSH_TERMS']"
 		[Register ("AGREE_PUSH_TERMS")]
-		public const int AgreePushTerms = (int) 907122007;
+		public const int AgreePushTerms = 907122007;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='DISAGREE_PUSH_TERMS']"
 		[Register ("DISAGREE_PUSH_TERMS")]
-		public const int DisagreePushTerms = (int) 907122008;
+		public const int DisagreePushTerms = 907122008;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='HAS_NOT_AGREE_PUSH_TERMS']"
 		[Register ("HAS_NOT_AGREE_PUSH_TERMS")]
-		public const int HasNotAgreePushTerms = (int) 907122006;
+		public const int HasNotAgreePushTerms = 907122006;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='NETWORK_INVALID']"
 		[Register ("NETWORK_INVALID")]
-		public const int NetworkInvalid = (int) 907122005;
+		public const int NetworkInvalid = 907122005;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PLUGIN_TOKEN_INVALID']"
 		[Register ("PLUGIN_TOKEN_INVALID")]
-		public const int PluginTokenInvalid = (int) 907122004;
+		public const int PluginTokenInvalid = 907122004;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_CLIENT_SYSTEM_ERROR']"
 		[Register ("PUSH_CLIENT_SYSTEM_ERROR")]
-		public const int PushClientSystemError = (int) 907122018;
+		public const int PushClientSystemError = 907122018;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_DEVICE_ID_TYPE_INVALID']"
 		[Register ("PUSH_DEVICE_ID_TYPE_INVALID")]
-		public const int PushDeviceIdTypeInvalid = (int) 907122014;
+		public const int PushDeviceIdTypeInvalid = 907122014;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_IDENTIFY_EMPTY']"
 		[Register ("PUSH_IDENTIFY_EMPTY")]
-		public const int PushIdentifyEmpty = (int) 907122012;
+		public const int PushIdentifyEmpty = 907122012;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_IDENTIFY_INVALID']"
 		[Register ("PUSH_IDENTIFY_INVALID")]
-		public const int PushIdentifyInvalid = (int) 907122013;
+		public const int PushIdentifyInvalid = 907122013;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_NETWORK_ERROR']"
 		[Register ("PUSH_NETWORK_ERROR")]
-		public const int PushNetworkError = (int) 907122016;
+		public const int PushNetworkError = 907122016;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_NO_RIGHT']"
 		[Register ("PUSH_NO_RIGHT")]
-		public const int PushNoRight = (int) 907122011;
+		public const int PushNoRight = 907122011;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='PUSH_SERVER_ERROR']"
 		[Register ("PUSH_SERVER_ERROR")]
-		public const int PushServerError = (int) 907122017;
+		public const int PushServerError = 907122017;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='REPORT_PARAM_INVALID']"
 		[Register ("REPORT_PARAM_INVALID")]
-		public const int ReportParamInvalid = (int) 907122003;
+		public const int ReportParamInvalid = 907122003;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='REPORT_SYSTEM_ERROR']"
 		[Register ("REPORT_SYSTEM_ERROR")]
-		public const int ReportSystemError = (int) 907122002;
+		public const int ReportSystemError = 907122002;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst.ErrorCode']/field[@name='REPORT_TAG_SUCCESS']"
 		[Register ("REPORT_TAG_SUCCESS")]
-		public const int ReportTagSuccess = (int) 907122001;
+		public const int ReportTagSuccess = 907122001;
 
 		/// <summary>
 		/// This class only carries constants, and the internal constructor keeps other assemblies
@@ -216,7 +216,7 @@ namespace HMS.Support.Push {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='HmsPushConst']/field[@name='NEW_LINE']"
 		[Register ("NEW_LINE")]
-		public const string NewLine = (string) "\n\t";
+		public const string NewLine = "\n\t";
 
 		/// <summary>
 		/// NewLine is a line feed followed by a tab, not the platform line ending. The internal
@@ -275,35 +275,35 @@ namespace HMS.Support.Push {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_DEL_TAGS_FAILED']"
 		[Register ("EXCEPITON_DEL_TAGS_FAILED")]
-		public const string ExcepitonDelTagsFailed = (string) "delete tags failed";
+		public const string ExcepitonDelTagsFailed = "delete tags failed";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_DEL_TAGS_LIST_NULL']"
 		[Register ("EXCEPITON_DEL_TAGS_LIST_NULL")]
-		public const string ExcepitonDelTagsListNull = (string) "the key list of delete tags is null";
+		public const string ExcepitonDelTagsListNull = "the key list of delete tags is null";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_DEL_TOKEN_FAILED']"
 		[Register ("EXCEPITON_DEL_TOKEN_FAILED")]
-		public const string ExcepitonDelTokenFailed = (string) "delete token failed";
+		public const string ExcepitonDelTokenFailed = "delete token failed";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_GET_TAGS_FAILED']"
 		[Register ("EXCEPITON_GET_TAGS_FAILED")]
-		public const string ExcepitonGetTagsFailed = (string) "get tags failed";
+		public const string ExcepitonGetTagsFailed = "get tags failed";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_NO_TAG_NEED_DEL']"
 		[Register ("EXCEPITON_NO_TAG_NEED_DEL")]
-		public const string ExcepitonNoTagNeedDel = (string) "no tag need to delete";
+		public const string ExcepitonNoTagNeedDel = "no tag need to delete";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_SET_TAGS_FAILED']"
 		[Register ("EXCEPITON_SET_TAGS_FAILED")]
-		public const string ExcepitonSetTagsFailed = (string) "set tags failed";
+		public const string ExcepitonSetTagsFailed = "set tags failed";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_TAGS_NULL']"
 		[Register ("EXCEPITON_TAGS_NULL")]
-		public const string ExcepitonTagsNull = (string) "tags is null";
+		public const string ExcepitonTagsNull = "tags is null";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/field[@name='EXCEPITON_TOKEN_INVALID']"
 		[Register ("EXCEPITON_TOKEN_INVALID")]
-		public const string ExcepitonTokenInvalid = (string) "push token invalid";
+		public const string ExcepitonTokenInvalid = "push token invalid";
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/constructor[@name='PushException' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
