@@ -320,19 +320,19 @@ namespace HMS.Support.Push {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/constructor[@name='PushException' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register (".ctor", "(Ljava/lang/String;)V", "")]
-		public unsafe PushException (string? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PushException (string? message) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			// Java copy of the message. A null message gives a zero handle, which reaches the Java
 			// constructor as null.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_message = JNIEnv.NewString (message);
 			try {
 				// The argument buffer lives on this stack frame, which is enough because only the
 				// synchronous calls below read it.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_message);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
@@ -340,42 +340,42 @@ namespace HMS.Support.Push {
 				// Frees the local reference even when construction throws. The Java exception
 				// keeps its own reference to the string, so the message survives. Leaked local
 				// references count against the JNI local reference limit until the frame returns.
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_message);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/constructor[@name='PushException' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable']]"
 		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
-		public unsafe PushException (string? p0, global::Java.Lang.Throwable? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PushException (string? message, global::Java.Lang.Throwable? cause) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_message = JNIEnv.NewString (message);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_message);
 				// The cause is passed by its existing handle with no new local reference, so only
 				// the string needs deleting in finally. A null cause passes as Java null.
-				__args [1] = new JniArgumentValue (p1);
+				__args [1] = new JniArgumentValue (cause);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_message);
 			}
 		}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.hms.support.api.push']/class[@name='PushException']/constructor[@name='PushException' and count(parameter)=1 and parameter[1][@type='java.lang.Throwable']]"
 		[Register (".ctor", "(Ljava/lang/Throwable;)V", "")]
-		public unsafe PushException (global::Java.Lang.Throwable? p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PushException (global::Java.Lang.Throwable? cause) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			// With no string to convert, there is no local reference to free and no try/finally.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JniArgumentValue (cause);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
